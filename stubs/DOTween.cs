@@ -1,0 +1,2 @@
+// Stand-in for DOTween: LaunchLogic imports DG.Tweening and calls nothing in it.
+namespace DG.Tweening;
